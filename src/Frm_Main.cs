@@ -306,8 +306,9 @@ namespace App
 
         private void aPPToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // The field and label get Config.scaletype for either choice; only the string written
-            // to Config.ini differs between the two handlers.
+            // Config.scaletype, the field and the label hold the chosen type, the same word that
+            // is written to Config.ini.
+            Config.scaletype = "App";
             ScaleType = Config.scaletype;
             lbl_ScaleType.Text = ScaleType;
             INI Ini = new INI(Environment.CurrentDirectory + "\\Config.ini");
@@ -316,6 +317,7 @@ namespace App
 
         private void lPPToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Config.scaletype = "Lpp";
             ScaleType = Config.scaletype;
             lbl_ScaleType.Text = ScaleType;
             INI Ini = new INI(Environment.CurrentDirectory + "\\Config.ini");
