@@ -136,6 +136,8 @@ namespace App
                     // raises DataError when drawing or editing the cell.
                     comboBoxColumn.ValueType = typeof(decimal);
                     comboBoxColumn.Name = ctrlName;
+                    comboBoxColumn.HeaderText = Headertext;
+                    comboBoxColumn.ToolTipText = ToolTipText;
                     comboBoxColumn.DataSource = dtsource;
                     comboBoxColumn.DisplayMember = DisplayMember;
                     comboBoxColumn.ValueMember = ValueMember;
@@ -184,6 +186,8 @@ namespace App
 
                     DataGridViewButtonColumn buttonColumn = new DataGridViewButtonColumn();
                     buttonColumn.Name = ctrlName;
+                    buttonColumn.HeaderText = Headertext;
+                    buttonColumn.ToolTipText = ToolTipText;
                     buttonColumn.FlatStyle = FlatStyle.Popup;
                     buttonColumn.DataPropertyName = ctrlName;
                     buttonColumn.Visible = Visible;

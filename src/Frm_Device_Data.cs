@@ -52,7 +52,7 @@ namespace App
         //显示数据
         private void displayDetails()
         {
-            // Any exception while loading is caught and ignored, leaving the fields as they were.
+            // Any exception while loading is shown and the dialog closes.
             try
             {
                 using (SQLiteConnection con = new SQLiteConnection(Config.DataSource))
@@ -92,7 +92,11 @@ namespace App
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "App Remind", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+            }
         }
 
         //保存数据
@@ -212,7 +216,10 @@ namespace App
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "App Remind", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //关闭页面

@@ -1,3 +1,5 @@
+using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -41,6 +43,33 @@ namespace App.Tests
             Assert.Equal(new[] { "first", "renamed" }, Listed("devicename"));
             Assert.Equal(new[] { " Successful insertion ！", " Successful insertion ！", "Update successful！" }, Messages);
             Assert.True(edit.IsDisposed);
+        }
+
+        [Fact]
+        public void AFailedUpdateIsShownAndTheDialogStaysOpen()
+        {
+            ShowMain().Dispose();
+            Click(Fill("0", "first", "127.0.0.1", 0), "btn_Save");
+            Query("create trigger refuse before update on Device begin select raise(abort, 'update refused'); end;");
+            Frm_Device_Data edit = Fill(Query("select id from Device").Rows[0][0].ToString(), "renamed", "127.0.0.1", 0);
+            Click(edit, "btn_Save");
+
+            Assert.Contains("update refused", Messages.Last());
+            Assert.False(edit.IsDisposed);
+            Assert.Equal("first", Query("select devicename from Device").Rows[0][0]);
+        }
+
+        [Fact]
+        public void ComboBoxAndButtonColumnsShowTheirHeaderAndToolTip()
+        {
+            DataGridView grid = new DataGridView();
+            foreach (ControlTypes type in new[] { ControlTypes.ComboBox, ControlTypes.Button })
+            {
+                DGV.Templatecolumn(grid, type, type.ToString(), "Header " + type, "Tip " + type, true, 50, DataGridViewTriState.False,
+                    DataGridViewContentAlignment.MiddleCenter, DataGridViewContentAlignment.MiddleCenter, Color.Transparent, new DataTable(), "", "", Color.Black, "");
+                Assert.Equal("Header " + type, grid.Columns[type.ToString()].HeaderText);
+                Assert.Equal("Tip " + type, grid.Columns[type.ToString()].ToolTipText);
+            }
         }
 
         [Fact]
