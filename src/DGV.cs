@@ -218,6 +218,7 @@ namespace App
                     imageCol.ImageLayout= DataGridViewImageCellLayout.Normal;
                     imageCol.SortMode = DataGridViewColumnSortMode.Automatic;
                     imageCol.HeaderText = Headertext;
+                    imageCol.ToolTipText = ToolTipText;
                     imageCol.Resizable = Resizable;
                     imageCol.DefaultCellStyle.Alignment = cellAlignment;
                     imageCol.HeaderCell.Style.Alignment = headerAlignment;

@@ -60,10 +60,10 @@ namespace App.Tests
         }
 
         [Fact]
-        public void ComboBoxAndButtonColumnsShowTheirHeaderAndToolTip()
+        public void ComboBoxButtonAndImageColumnsShowTheirHeaderAndToolTip()
         {
             DataGridView grid = new DataGridView();
-            foreach (ControlTypes type in new[] { ControlTypes.ComboBox, ControlTypes.Button })
+            foreach (ControlTypes type in new[] { ControlTypes.ComboBox, ControlTypes.Button, ControlTypes.Image })
             {
                 DGV.Templatecolumn(grid, type, type.ToString(), "Header " + type, "Tip " + type, true, 50, DataGridViewTriState.False,
                     DataGridViewContentAlignment.MiddleCenter, DataGridViewContentAlignment.MiddleCenter, Color.Transparent, new DataTable(), "", "", Color.Black, "");
