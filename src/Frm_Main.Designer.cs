@@ -315,8 +315,8 @@ namespace App
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Frm_Main";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.Resize += new System.EventHandler(this.Form1_Resize);
+            this.Load += new System.EventHandler(this.Frm_Main_Load);
+            this.Resize += new System.EventHandler(this.Frm_Main_Resize);
             this.panel1.ResumeLayout(false);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();

@@ -37,7 +37,7 @@ namespace App
         public const int WM_SYSCOMMAND = 0x0112;
 
         public const int SC_MAXIMIZE = 0xF030;
-        int num = 20;
+        int panelOffset = 20;
 
         public static string ScaleType;
         System.Resources.ResourceManager rm=new System.Resources.ResourceManager(typeof(Frm_Main));
@@ -51,13 +51,13 @@ namespace App
         {
             InitializeComponent();
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void Frm_Main_Load(object sender, EventArgs e)
         {
 
-            // The panel is centred, then moved num pixels up and left. Example: form height 800
+            // The panel is centred, then moved panelOffset pixels up and left. Example: form height 800
             // and panel height 300 give (800 - 300) / 2 - 20 = 230.
-            panel1.Top = (this.Height - panel1.Height) / 2 - num;
-            panel1.Left = (this.Width - panel1.Width) / 2 - num;
+            panel1.Top = (this.Height - panel1.Height) / 2 - panelOffset;
+            panel1.Left = (this.Width - panel1.Width) / 2 - panelOffset;
 
             // Windows accepts both separators, so this path and the one tested below name the same
             // file.
@@ -111,10 +111,10 @@ namespace App
             
         }
 
-        private void Form1_Resize(object sender, EventArgs e)
+        private void Frm_Main_Resize(object sender, EventArgs e)
         {
-            panel1.Top = (this.Height - panel1.Height) / 2 - num;
-            panel1.Left = (this.Width - panel1.Width) / 2 - num;
+            panel1.Top = (this.Height - panel1.Height) / 2 - panelOffset;
+            panel1.Left = (this.Width - panel1.Width) / 2 - panelOffset;
         }
 
         private void 设备信息ToolStripMenuItem_Click(object sender, EventArgs e)
