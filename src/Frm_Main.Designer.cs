@@ -42,7 +42,7 @@ namespace App
             this.产品信息ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.报表管理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printFormatSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.communicationSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wIFIToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bLANToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -134,7 +134,7 @@ namespace App
             this.menuStrip1.ImageScalingSize = new System.Drawing.Size(20, 20);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.appToolStripMenuItem,
-            this.ToolStripMenuItem,
+            this.communicationSettingsToolStripMenuItem,
             this.toolStripMenuItem2,
             this.toolStripMenuItem4,
             this.退出ToolStripMenuItem,
@@ -184,13 +184,13 @@ namespace App
             resources.ApplyResources(this.printFormatSettingsToolStripMenuItem, "printFormatSettingsToolStripMenuItem");
             this.printFormatSettingsToolStripMenuItem.Click += new System.EventHandler(this.btn_Print_format_settings_Click);
             // 
-            // ToolStripMenuItem
+            // communicationSettingsToolStripMenuItem
             // 
-            this.ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.communicationSettingsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.wIFIToolStripMenuItem,
             this.bLANToolStripMenuItem});
-            resources.ApplyResources(this.ToolStripMenuItem, "ToolStripMenuItem");
-            this.ToolStripMenuItem.Name = "ToolStripMenuItem";
+            resources.ApplyResources(this.communicationSettingsToolStripMenuItem, "communicationSettingsToolStripMenuItem");
+            this.communicationSettingsToolStripMenuItem.Name = "communicationSettingsToolStripMenuItem";
             // 
             // wIFIToolStripMenuItem
             // 
@@ -338,7 +338,7 @@ namespace App
         private System.Windows.Forms.ToolStripMenuItem 设备信息ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 产品信息ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 报表管理ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem communicationSettingsToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.Button btn_ProtSetting;

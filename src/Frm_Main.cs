@@ -298,7 +298,7 @@ namespace App
             btn_Print_format_settings.Text = rm.GetString("Print format settings");
             printFormatSettingsToolStripMenuItem.Text = rm.GetString("Print format settings");
 
-            ToolStripMenuItem.Text = rm.GetString("Communication settings");
+            communicationSettingsToolStripMenuItem.Text = rm.GetString("Communication settings");
             wIFIToolStripMenuItem.Text = rm.GetString("Wireless network settings");
             bLANToolStripMenuItem.Text = rm.GetString("Network port settings");
         }
