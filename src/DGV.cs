@@ -76,7 +76,7 @@ namespace App
 
         }
 
-        public static void Generategrid(DataGridView dataGridView, Control ctrlName, int width, int height, int x, int y)
+        public static void Generategrid(DataGridView dataGridView, Control parent, int width, int height, int x, int y)
         {
             dataGridView.Location = new System.Drawing.Point(x, y);
             dataGridView.Size = new System.Drawing.Size(width, height);
@@ -84,7 +84,7 @@ namespace App
             // location and size set above.
             dataGridView.Dock = DockStyle.Fill;
             dataGridView.BorderStyle = BorderStyle.Fixed3D;
-            ctrlName.Controls.Add(dataGridView);
+            parent.Controls.Add(dataGridView);
 
         }
 
@@ -120,7 +120,7 @@ namespace App
                     // applied. Passing Color.Transparent leaves the template unstyled, so the
                     // grid's row and alternating row back colours show; a cell-level back colour
                     // would override them.
-                    if (CellTemplateBackColor.Name.ToString() != "Transparent")
+                    if (CellTemplateBackColor.Name != "Transparent")
                     {
                         checkbox.CellTemplate.Style.BackColor = CellTemplateBackColor;
                     }
@@ -148,7 +148,7 @@ namespace App
                     comboBoxColumn.DefaultCellStyle.Alignment = cellAlignment;
                     comboBoxColumn.HeaderCell.Style.Alignment = headerAlignment;
 
-                    if (CellTemplateBackColor.Name.ToString() != "Transparent")
+                    if (CellTemplateBackColor.Name != "Transparent")
                     {
                         comboBoxColumn.CellTemplate.Style.BackColor = CellTemplateBackColor;
                     }
@@ -173,7 +173,7 @@ namespace App
                     textboxColumn.Resizable = Resizable;
                     textboxColumn.DefaultCellStyle.Alignment = cellAlignment;
                     textboxColumn.HeaderCell.Style.Alignment = headerAlignment;
-                    if (CellTemplateBackColor.Name.ToString() != "Transparent")
+                    if (CellTemplateBackColor.Name != "Transparent")
                     {
                         textboxColumn.CellTemplate.Style.BackColor = CellTemplateBackColor;
                     }
@@ -196,7 +196,7 @@ namespace App
                     buttonColumn.Resizable = Resizable;
                     buttonColumn.DefaultCellStyle.Alignment = cellAlignment;
                     buttonColumn.HeaderCell.Style.Alignment = headerAlignment;
-                    if (CellTemplateBackColor.Name.ToString() != "Transparent")
+                    if (CellTemplateBackColor.Name != "Transparent")
                     {
                         buttonColumn.CellTemplate.Style.BackColor = CellTemplateBackColor;
                     }
@@ -222,9 +222,7 @@ namespace App
                     imageCol.Resizable = Resizable;
                     imageCol.DefaultCellStyle.Alignment = cellAlignment;
                     imageCol.HeaderCell.Style.Alignment = headerAlignment;
-                    imageCol.DefaultCellStyle.BackColor = Color.White;
                     imageCol.DefaultCellStyle.Padding = new Padding(4, 4, 4, 4);
-                    imageCol.HeaderText = Headertext;
                     dataGridView.Columns.Add(imageCol);
                     break;
             }

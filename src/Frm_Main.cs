@@ -397,7 +397,7 @@ namespace App
             for (int i = 0; i < p.Length; i++)
             {
                 //遍历所有Windows进程
-                if (p[i].ProcessName.ToString().Contains(ExeName))
+                if (p[i].ProcessName.Contains(ExeName))
                 {
                     //如果找到特定名称的进程时
                     p[i].Kill();
