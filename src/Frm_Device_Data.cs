@@ -144,26 +144,25 @@ namespace App
                     con.Open();
                     SQLiteHelper sh = new SQLiteHelper(scm);
 
-                    // This local dt hides the DataTable field of the same name.
-                    Dictionary<string, object> dt = new Dictionary<string, object>();
-                    dt["deviceno"] = txt_Device_No.Text;
-                    dt["devicename"] = txt_Device_Name.Text;
+                    Dictionary<string, object> pair = new Dictionary<string, object>();
+                    pair["deviceno"] = txt_Device_No.Text;
+                    pair["devicename"] = txt_Device_Name.Text;
                     // Empty fields are left out of the dictionary passed to Insert. The IP address
                     // is never empty here because btn_Save_Click has already checked it.
                     if (txt_IPAddress.Text != "")
                     {
-                        dt["ipaddress"] = txt_IPAddress.Text;
+                        pair["ipaddress"] = txt_IPAddress.Text;
                     }
                     if (txt_Port_Number.Text != "")
                     {
-                        dt["PortNumber"] = txt_Port_Number.Text;
+                        pair["PortNumber"] = txt_Port_Number.Text;
                     }
                     if (cbo_Enabel.Text != "")
                     {
-                        dt["Enable"] = cbo_Enabel.Text;
+                        pair["Enable"] = cbo_Enabel.Text;
                     }
 
-                    sh.Insert(TableName, dt);
+                    sh.Insert(TableName, pair);
                     con.Close();
 
                     // The ping, the list refresh and the close run only when the message returns
@@ -200,11 +199,11 @@ namespace App
                         // Every edit writes NULL to SCALETYPE, whatever it held before.
                         pair["SCALETYPE"] = DBNull.Value;
 
-                        Dictionary<string, object> pair1 = new Dictionary<string, object>();
+                        Dictionary<string, object> where = new Dictionary<string, object>();
                         // The update is matched on id alone, so it touches only the row this
                         // dialog was opened for.
-                        pair1["id"] = this.id;
-                        sh.Update(TableName, pair, pair1);
+                        where["id"] = this.id;
+                        sh.Update(TableName, pair, where);
                         con.Close();
 
                         if (MessageBox.Show("Update successful！", "App Remind", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1) == DialogResult.OK)
