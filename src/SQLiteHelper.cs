@@ -48,7 +48,7 @@ namespace App
         }
 
         /// <summary>
-        /// Adds one parameter a value, named prefix and its place, and returns their names.
+        /// Adds one parameter per value, named prefix and its place, and returns their names.
         /// </summary>
         private List<string> AddParameters(string prefix, Dictionary<string, object> values)
         {
