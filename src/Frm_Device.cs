@@ -102,14 +102,20 @@ namespace App
 
         private void btn_Add_Click(object sender, EventArgs e)
         {
-            new Frm_Device_Data("0").ShowDialog(this);
+            using (Frm_Device_Data frm = new Frm_Device_Data("0"))
+            {
+                frm.ShowDialog(this);
+            }
         }
 
         private void dgv_Device_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0)
             {
-                new Frm_Device_Data(dgv_Device.Rows[e.RowIndex].Cells["id"].Value.ToString()).ShowDialog(this);
+                using (Frm_Device_Data frm = new Frm_Device_Data(dgv_Device.Rows[e.RowIndex].Cells["id"].Value.ToString()))
+                {
+                    frm.ShowDialog(this);
+                }
             }
         }
 
